@@ -106,8 +106,7 @@ namespace Symlink_Manager
 
         private void MenuItem_About_Click(object sender, EventArgs e)
         {
-            Form_About a = new Form_About();
-            a.Show();
+            new Form_About().Show();
         }
     }
 }
