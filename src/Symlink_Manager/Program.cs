@@ -43,7 +43,7 @@ namespace Symlink_Manager
 
         static string CreateCommandLine(string locationPath, string targetPath, SymlinkTypeEnum symlinkType)
         {
-            string type = System.String.Empty;
+            string type = string.Empty;
 
             switch (symlinkType)
             {
